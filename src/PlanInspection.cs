@@ -1,10 +1,7 @@
 using System;
-using Welririx.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.SqlBuilder;
-using Welririx.Data;
 
 namespace Welririx.Planning
 {

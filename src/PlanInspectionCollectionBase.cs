@@ -1,14 +1,8 @@
 using System;
-using Welririx.Business;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.SqlBuilder;
-using Welririx.Core.ValueType;
-using Welririx.Data;
 
 namespace Welririx.Planning
 {

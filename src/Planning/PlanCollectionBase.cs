@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using System.Xml.Serialization;
 

@@ -2,11 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 using Welririx.Core.Attributes;

@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 

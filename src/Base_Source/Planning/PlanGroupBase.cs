@@ -7,8 +7,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Serializers.Xml;
-using Welririx.Core.Serializers.Component;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Planning

@@ -4,8 +4,6 @@ namespace Welririx.Planning
 	using System;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Utilities;
 	using Welririx.Core;
 
 	//generates the base class for the component Plan

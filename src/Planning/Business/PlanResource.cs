@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.Security;
-using Welririx.Security;
-using Welririx.Core.Business.Notification;
-using Welririx.Data;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 
 namespace Welririx.Planning
 {

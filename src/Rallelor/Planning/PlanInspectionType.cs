@@ -5,14 +5,6 @@ using System.ComponentModel.Design;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Security.AccessControl;
-using Welririx.Core.Security.Authentication;
-using Welririx.Core.Transactions;
-using Welririx.Core.I18n;
-using Welririx.Core.Localization;
-using Welririx.Core.Validation;
-using Welririx.Core.Validation.Rules;
 
 namespace Welririx.Planning
 {

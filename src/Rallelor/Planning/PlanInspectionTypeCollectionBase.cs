@@ -5,12 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Security.AccessControl;
-using Welririx.Core.Security.Authentication;
-using Welririx.Core.I18n;
-using Welririx.Core.Localization;
 
 namespace Welririx.Planning
 {

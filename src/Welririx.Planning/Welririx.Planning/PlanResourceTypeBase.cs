@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Security;
 
 namespace Welririx.Planning
 {
@@ -536,7 +534,7 @@ namespace Welririx.Planning
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
 			Result oResult = Result.Success;
-			if (!(((ResourcePool)(oFKRelationships)).ContainsKey("FK_PLANRESOURCETYPE_PLAN1")))
+			if (!(((RelationPool)(oFKRelationships)).ContainsKey("FK_PLANRESOURCETYPE_PLAN1")))
 			{
 				CRelation oRelation = new CRelation();
 				oRelation.Name = "FK_PLANRESOURCETYPE_PLAN";
@@ -545,7 +543,7 @@ namespace Welririx.Planning
 				oRelation.ToProdFamAndTable = "Planning.PLANDEFN";
 				oRelation.ToKey = "PLANKEY";
 				oRelation.CommonID = "PlanResourceTypes";
-				((ResourcePool)(oFKRelationships)).Add("FK_PLANRESOURCETYPE_PLAN1", oRelation);
+				((RelationPool)(oFKRelationships)).Add("FK_PLANRESOURCETYPE_PLAN1", oRelation);
 			}
 			return oResult;
 		}

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Security.Permissions;
@@ -8,9 +7,7 @@ using Welririx.Core.Attributes;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.System;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Planning
 {

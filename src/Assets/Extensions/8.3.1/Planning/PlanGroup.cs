@@ -6,8 +6,6 @@ using System.Xml.Xsl;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Serializers.Xml;
-using Welririx.Core.Serializers.Component;
 
 namespace Welririx.Planning
 {

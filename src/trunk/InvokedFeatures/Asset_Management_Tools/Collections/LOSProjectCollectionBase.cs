@@ -1,13 +1,9 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utils;
-using Welririx.Core.Security.Identity;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using Welririx.core.Parameters;
-using Welririx.Core.Framework.Modular;
 using Welririx.Core.Attributes;
 using Welririx.Core;
 using System.Data.Common;

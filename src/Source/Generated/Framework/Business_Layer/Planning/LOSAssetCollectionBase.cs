@@ -1,26 +1,15 @@
 namespace Welririx.Planning
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Schema;
 	using System.CodeDom.Compiler;
 	using System.Security.Permissions;
 
 	using Welririx.Core;
-	using Welririx.Core.Security;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Exceptions;
-	using Welririx.Core.Schema;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Collections.Attributes;
-	using Welririx.Security.Authorization;
 	using Welririx.Core.Attributes;
-	using Welririx.Common;
-	using Welririx.Logging;
-	using Welririx.Types;
 
 
 	#region Class : LOSAssetCollectionBase
