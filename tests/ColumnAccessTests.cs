@@ -33,5 +33,23 @@ namespace Welririx.Planning.Tests
 			Assert.Equal(1250.5, loaded.GetDataValue("PlannedCost"));
 			Assert.Equal("P1", loaded.GetDataValue("CODE"));
 		}
+
+		[Fact]
+		public void CollectionFilterIsSetByName()
+		{
+			foreach (string code in new[] { "P1", "P2" })
+			{
+				PlanResourceType type = new PlanResourceType();
+				type.PlanKey = AddPlan(code);
+				Assert.True(type.Add().IsSuccess);
+			}
+			PlanResourceTypeCollection types = new PlanResourceTypeCollection();
+
+			Assert.Equal(28011, types.SetDataValue("PLANKEY", "3").Code);
+			Assert.Equal(2, types.Count);
+			Assert.True(types.SetDataValue("PLANKEY", 3).IsSuccess);
+			PlanResourceType listed = (PlanResourceType)Assert.Single(types);
+			Assert.Equal(3, listed.PlanKey.PlanKey);
+		}
 	}
 }
