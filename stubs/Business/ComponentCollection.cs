@@ -10,7 +10,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.Business
 {
 	/// <summary>The base of a generated collection: its own non-null columns are the filter. Each read holds the
-	/// matching rows as the store stands at that moment, as components of ChildMoniker loaded by key.</summary>
+	/// matching rows as the store stands at that moment; an item is a component of ChildMoniker loaded by key.</summary>
 	[Serializable()]
 	public abstract class ComponentCollection : Component, IComponentCollection
 	{
@@ -31,19 +31,19 @@ namespace Welririx.Core.Business
 		/// <inheritdoc/>
 		public int Count
 		{
-			get { return Read().Count; }
+			get { return MatchingKeys().Count; }
 		}
 
 		/// <inheritdoc/>
 		public IComponent this[int index]
 		{
-			get { return Read()[index]; }
+			get { return Load(MatchingKeys()[index]); }
 		}
 
 		/// <inheritdoc/>
 		public IEnumerator<IComponent> GetEnumerator()
 		{
-			return Read().GetEnumerator();
+			return MatchingKeys().Select(Load).ToList().GetEnumerator();
 		}
 
 		IEnumerator IEnumerable.GetEnumerator()
@@ -57,20 +57,20 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
-		private List<IComponent> Read()
+		private List<int> MatchingKeys()
 		{
 			SchemaTable table;
 			GetTheSchemaTable(out table);
 			Dictionary<string, object> filter = table.Columns.Keys.Where(c => !IsNull(c)).ToDictionary(c => c, c => GetDataValue(c));
-			List<IComponent> items = new List<IComponent>();
-			foreach (int key in Database.Select(m_sTableName, filter))
-			{
-				Component item = (Component)CreateComponent(ChildMoniker);
-				item.SetDataValue(KeyColumns[0].Column, key);
-				item.LoadByKey();
-				items.Add(item);
-			}
-			return items;
+			return Database.Select(m_sTableName, filter);
+		}
+
+		private IComponent Load(int key)
+		{
+			Component item = (Component)CreateComponent(ChildMoniker);
+			item.SetDataValue(KeyColumns[0].Column, key);
+			item.LoadByKey();
+			return item;
 		}
 	}
 }
