@@ -697,7 +697,7 @@ namespace Welririx.Planning
 				myResult = ((IComponent)AssetType).CheckInDatabase();
 				if (!myResult.IsSuccess)
 				{
-					result = result.Add(new Result(7360001L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", "AssetType")));
+					result = result.Add(new Result(7360003L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", "AssetType")));
 					result = result.Add(myResult);
 				}
 				else if (IsDirty("COMPTYPE") && !((IComponent)AssetType).IsEffective && ((IReadOnlyComponent)AssetType).IsLoaded)
