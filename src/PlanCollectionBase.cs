@@ -184,13 +184,10 @@ namespace Welririx.Planning
 					}
 					else
 					{
-                        const long errorLongNo = 28011L;
-                        const ResultSeverity severity = ResultSeverity.Error;
-                        const string errorLocalStringName = "Component_ErrorInvalidValue";
 						result = 
-							new Result(errorLongNo,
-							severity,
-							LoadLocalString(errorLocalStringName, new String[] { name, "System.Int32", Convert.ToString(value) }));
+							new Result(28011L,
+							ResultSeverity.Error,
+							LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 				break;
 				default:

@@ -119,7 +119,7 @@ namespace Welririx.Planning
 				if(this.CanAutoLoad("CODE"))
 					this.LoadByKey();
 
-				return (string)_planGroupBaseData.CODE;
+				return _planGroupBaseData.CODE;
 			}
 			set
 			{
@@ -151,12 +151,12 @@ namespace Welririx.Planning
 				else
 				{
 					_planGroupBaseData.SetNotNull("CODE");
-					_planGroupBaseData.CODE = (string)value;
+					_planGroupBaseData.CODE = value;
 				}
 
 				if(raiseEvent)
 				{
-					InternalOnPropertyChanged("CODE", (object)_planGroupBaseData.CODE);
+					InternalOnPropertyChanged("CODE", _planGroupBaseData.CODE);
 				}
 			}
 		}
@@ -171,7 +171,7 @@ namespace Welririx.Planning
 				if(this.CanAutoLoad("DESCRIPTION"))
 					this.LoadByKey();
 
-				return (string)_planGroupBaseData.DESCRIPTION;
+				return _planGroupBaseData.DESCRIPTION;
 			}
 			set
 			{
@@ -194,12 +194,12 @@ namespace Welririx.Planning
 				else
 				{
 					_planGroupBaseData.SetNotNull("DESCRIPTION");
-					_planGroupBaseData.DESCRIPTION = (string)value;
+					_planGroupBaseData.DESCRIPTION = value;
 				}
 
 				if(raiseEvent)
 				{
-					InternalOnPropertyChanged("DESCRIPTION", (object)_planGroupBaseData.DESCRIPTION);
+					InternalOnPropertyChanged("DESCRIPTION", _planGroupBaseData.DESCRIPTION);
 				}
 			}
 		}
@@ -211,7 +211,7 @@ namespace Welririx.Planning
 		{
 			get
 			{
-				return (int)_planGroupBaseData.PLANGROUPKEY;
+				return _planGroupBaseData.PLANGROUPKEY;
 			}
 			set
 			{
@@ -238,7 +238,7 @@ namespace Welririx.Planning
 				else
 				{
 					_planGroupBaseData.SetNotNull("PLANGROUPKEY");
-					_planGroupBaseData.PLANGROUPKEY = (int)value;
+					_planGroupBaseData.PLANGROUPKEY = value;
 				}
 
 				if(raiseNotify)
@@ -248,7 +248,7 @@ namespace Welririx.Planning
 
 				if(raiseEvent)
 				{
-					InternalOnPropertyChanged("PLANGROUPKEY", (object)_planGroupBaseData.PLANGROUPKEY);
+					InternalOnPropertyChanged("PLANGROUPKEY", _planGroupBaseData.PLANGROUPKEY);
 				}
 			}
 		}
@@ -392,9 +392,9 @@ namespace Welririx.Planning
 						col0.CommonID = "AddedBy";
 						col0.DataType = "V";
 						col0.ParentObject = oTable;
-						col0.Length = (short)30;
-						col0.UseSearchOrder = (short)0;
-						col0.ShowSearchOrder = (short)0;
+						col0.Length = 30;
+						col0.UseSearchOrder = 0;
+						col0.ShowSearchOrder = 0;
 						col0.DefaultValue = @"";
 						col0.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY",col0);
@@ -403,9 +403,9 @@ namespace Welririx.Planning
 						col1.CommonID = "AddedDateTime";
 						col1.DataType = "T";
 						col1.ParentObject = oTable;
-						col1.Length = (short)0;
-						col1.UseSearchOrder = (short)0;
-						col1.ShowSearchOrder = (short)0;
+						col1.Length = 0;
+						col1.UseSearchOrder = 0;
+						col1.ShowSearchOrder = 0;
 						col1.DefaultValue = @"GETDATE()";
 						col1.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM",col1);
@@ -414,9 +414,9 @@ namespace Welririx.Planning
 						col2.CommonID = "Code";
 						col2.DataType = "V";
 						col2.ParentObject = oTable;
-						col2.Length = (short)12;
-						col2.UseSearchOrder = (short)0;
-						col2.ShowSearchOrder = (short)0;
+						col2.Length = 12;
+						col2.UseSearchOrder = 0;
+						col2.ShowSearchOrder = 0;
 						col2.DefaultValue = @"";
 						col2.HasCheckConstraint = false;
 						col2.Key = "UNIQUE";
@@ -427,9 +427,9 @@ namespace Welririx.Planning
 						col3.CommonID = "Description";
 						col3.DataType = "V";
 						col3.ParentObject = oTable;
-						col3.Length = (short)30;
-						col3.UseSearchOrder = (short)0;
-						col3.ShowSearchOrder = (short)0;
+						col3.Length = 30;
+						col3.UseSearchOrder = 0;
+						col3.ShowSearchOrder = 0;
 						col3.DefaultValue = @"";
 						col3.HasCheckConstraint = false;
 						oTable.Columns.Add("DESCRIPTION",col3);
@@ -438,9 +438,9 @@ namespace Welririx.Planning
 						col4.CommonID = "LastModifiedBy";
 						col4.DataType = "V";
 						col4.ParentObject = oTable;
-						col4.Length = (short)30;
-						col4.UseSearchOrder = (short)0;
-						col4.ShowSearchOrder = (short)0;
+						col4.Length = 30;
+						col4.UseSearchOrder = 0;
+						col4.ShowSearchOrder = 0;
 						col4.DefaultValue = @"";
 						col4.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY",col4);
@@ -449,9 +449,9 @@ namespace Welririx.Planning
 						col5.CommonID = "LastModifiedDateTime";
 						col5.DataType = "T";
 						col5.ParentObject = oTable;
-						col5.Length = (short)0;
-						col5.UseSearchOrder = (short)0;
-						col5.ShowSearchOrder = (short)0;
+						col5.Length = 0;
+						col5.UseSearchOrder = 0;
+						col5.ShowSearchOrder = 0;
 						col5.DefaultValue = @"";
 						col5.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM",col5);
@@ -460,9 +460,9 @@ namespace Welririx.Planning
 						col6.CommonID = "PlanGroupKey";
 						col6.DataType = "I";
 						col6.ParentObject = oTable;
-						col6.Length = (short)0;
-						col6.UseSearchOrder = (short)0;
-						col6.ShowSearchOrder = (short)0;
+						col6.Length = 0;
+						col6.UseSearchOrder = 0;
+						col6.ShowSearchOrder = 0;
 						col6.DefaultValue = @"";
 						col6.HasCheckConstraint = false;
 						col6.Key = "PRIMARY";
@@ -518,7 +518,7 @@ namespace Welririx.Planning
 						{
 							_planGroupBaseData.SetDirty("ADDBY");
 							_planGroupBaseData.ADDBY = (string)value;
-							base.InternalOnPropertyChanged("ADDBY", (object)_planGroupBaseData.ADDBY);
+							base.InternalOnPropertyChanged("ADDBY", _planGroupBaseData.ADDBY);
 						}
 						if(IsEmptyValue(value))
 						{
@@ -544,7 +544,7 @@ namespace Welririx.Planning
 						{
 							_planGroupBaseData.SetDirty("ADDDTTM");
 							_planGroupBaseData.ADDDTTM = (System.DateTime)value;
-							base.InternalOnPropertyChanged("ADDDTTM", (object)_planGroupBaseData.ADDDTTM);
+							base.InternalOnPropertyChanged("ADDDTTM", _planGroupBaseData.ADDDTTM);
 						}
 						if(IsEmptyValue(value))
 						{
@@ -575,7 +575,7 @@ namespace Welririx.Planning
 							this.IsValid = false;
 
 							_planGroupBaseData.CODE = (string)value;
-							base.InternalOnPropertyChanged("CODE", (object)_planGroupBaseData.CODE);
+							base.InternalOnPropertyChanged("CODE", _planGroupBaseData.CODE);
 
 							if(IsEmptyValue(value))
 							{
@@ -607,7 +607,7 @@ namespace Welririx.Planning
 						{
 							_planGroupBaseData.SetDirty("DESCRIPTION");
 							_planGroupBaseData.DESCRIPTION = (string)value;
-							base.InternalOnPropertyChanged("DESCRIPTION", (object)_planGroupBaseData.DESCRIPTION);
+							base.InternalOnPropertyChanged("DESCRIPTION", _planGroupBaseData.DESCRIPTION);
 						}
 						if(IsEmptyValue(value))
 						{
@@ -633,7 +633,7 @@ namespace Welririx.Planning
 						{
 							_planGroupBaseData.SetDirty("MODBY");
 							_planGroupBaseData.MODBY = (string)value;
-							base.InternalOnPropertyChanged("MODBY", (object)_planGroupBaseData.MODBY);
+							base.InternalOnPropertyChanged("MODBY", _planGroupBaseData.MODBY);
 						}
 						if(IsEmptyValue(value))
 						{
@@ -659,7 +659,7 @@ namespace Welririx.Planning
 						{
 							_planGroupBaseData.SetDirty("MODDTTM");
 							_planGroupBaseData.MODDTTM = (System.DateTime)value;
-							base.InternalOnPropertyChanged("MODDTTM", (object)_planGroupBaseData.MODDTTM);
+							base.InternalOnPropertyChanged("MODDTTM", _planGroupBaseData.MODDTTM);
 						}
 						if(IsEmptyValue(value))
 						{
@@ -690,7 +690,7 @@ namespace Welririx.Planning
 							_planGroupBaseData.PLANGROUPKEY = (int)value;
 							this.NotifyParent();
 
-							base.InternalOnPropertyChanged("PLANGROUPKEY", (object)_planGroupBaseData.PLANGROUPKEY);
+							base.InternalOnPropertyChanged("PLANGROUPKEY", _planGroupBaseData.PLANGROUPKEY);
 						}
 						if(IsEmptyValue(value))
 						{
@@ -717,13 +717,13 @@ namespace Welririx.Planning
 
 		public override void SetDefaultValues()
 		{
-			_planGroupBaseData.ADDBY = (string)Welririx.Core.Business.NullDefault.StringDefault;
-			_planGroupBaseData.ADDDTTM = (System.DateTime)Welririx.Core.Business.NullDefault.DateTimeDefault;
-			_planGroupBaseData.CODE = (string)Welririx.Core.Business.NullDefault.StringDefault;
-			_planGroupBaseData.DESCRIPTION = (string)Welririx.Core.Business.NullDefault.StringDefault;
-			_planGroupBaseData.MODBY = (string)Welririx.Core.Business.NullDefault.StringDefault;
-			_planGroupBaseData.MODDTTM = (System.DateTime)Welririx.Core.Business.NullDefault.DateTimeDefault;
-			_planGroupBaseData.PLANGROUPKEY = (int)Welririx.Core.Business.NullDefault.IntDefault;
+			_planGroupBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_planGroupBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_planGroupBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
+			_planGroupBaseData.DESCRIPTION = Welririx.Core.Business.NullDefault.StringDefault;
+			_planGroupBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_planGroupBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_planGroupBaseData.PLANGROUPKEY = Welririx.Core.Business.NullDefault.IntDefault;
 
 			base.SetDefaultValues();
 		}

@@ -394,7 +394,7 @@ namespace Welririx.Planning
 				{
 					return AssetInspectionSource.DoesNotExist;
 				}
-				return (AssetInspectionSource)(int)result[0];
+				return (AssetInspectionSource)result[0];
 			}
 			set
 			{
@@ -460,7 +460,7 @@ namespace Welririx.Planning
 			oResult = base.CheckAllRequired();
 			
 			if (IsNull("PLANINSPECTIONKEY") && ComponentStatus != ComponentProcessStatus.PROCESS_DELETE) 
-				oResult = oResult.Add(new Result(7226001L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired",(string[])new string[2]{"PlanInspectionKey","PlanInspection"})));
+				oResult = oResult.Add(new Result(7226001L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired",new string[2]{"PlanInspectionKey","PlanInspection"})));
 
 			return oResult;
 		}
@@ -481,12 +481,12 @@ namespace Welririx.Planning
 				oChildResult = AssetType.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(7226000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord",(string[])new string[1]{"AssetType"})));
+					oResult = oResult.Add(new Result(7226000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord",new string[1]{"AssetType"})));
 					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("ASSETTYPE") && !AssetType.IsEffective && ((IReadOnlyComponent)AssetType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective",(string[])new string[1]{"AssetType"})));
+					oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective",new string[1]{"AssetType"})));
 				}
 				else
 				{
@@ -499,12 +499,12 @@ namespace Welririx.Planning
 				oChildResult = PlanInspectionTypeKey.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(7226002L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord",(string[])new string[1]{"PlanInspectionTypeKey"})));
+					oResult = oResult.Add(new Result(7226002L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord",new string[1]{"PlanInspectionTypeKey"})));
 					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("PLANINSPECTIONTYPEKEY") && !PlanInspectionTypeKey.IsEffective && ((IReadOnlyComponent)PlanInspectionTypeKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective",(string[])new string[1]{"PlanInspectionTypeKey"})));
+					oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective",new string[1]{"PlanInspectionTypeKey"})));
 				}
 				else
 				{
@@ -903,7 +903,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(string)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(string)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -933,7 +933,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(DateTime)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(DateTime)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -963,7 +963,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -993,7 +993,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1023,7 +1023,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(string)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(string)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1053,7 +1053,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(DateTime)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(DateTime)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1083,7 +1083,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(DateTime)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(DateTime)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1112,7 +1112,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1142,7 +1142,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(int)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1172,7 +1172,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(decimal)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(decimal)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1202,7 +1202,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(double)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(double)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -1237,7 +1237,7 @@ namespace Welririx.Planning
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",(string[])new string[]{name,(typeof(string)).ToString(),Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,(typeof(string)).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}
