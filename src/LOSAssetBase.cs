@@ -777,8 +777,7 @@ namespace Welririx.Planning
 					
 					break;
 				case "LOSCOMPKEY":
-					int value = _lOSAssetBaseData.LOSCOMPKEY;
-					oValue = value;
+					oValue = _lOSAssetBaseData.LOSCOMPKEY;
 					break;
 				case "LOSGOAL":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1621,59 +1620,59 @@ namespace Welririx.Planning
 			/// <remarks>Overrides ComponentData.GetColumnIndex</remarks>
 			public override int GetColumnIndex(string name)
 			{
-				int iUpperBound = -1;
+				int iIndex = -1;
 				switch (name.ToUpper())
 				{
 					case "ACTIVITY":
-						iUpperBound = 0;
+						iIndex = 0;
 						break;
 					case "ADDBY":
-						iUpperBound = 1;
+						iIndex = 1;
 						break;
 					case "ADDDTTM":
-						iUpperBound = 2;
+						iIndex = 2;
 						break;
 					case "ASSETGROUP":
-						iUpperBound = 3;
+						iIndex = 3;
 						break;
 					case "BUDGET":
-						iUpperBound = 4;
+						iIndex = 4;
 						break;
 					case "COMPTYPE":
-						iUpperBound = 5;
+						iIndex = 5;
 						break;
 					case "DETERIORATIONRATE":
-						iUpperBound = 6;
+						iIndex = 6;
 						break;
 					case "INSPINDEXNAME":
-						iUpperBound = 7;
+						iIndex = 7;
 						break;
 					case "INSPNDXKEY":
-						iUpperBound = 8;
+						iIndex = 8;
 						break;
 					case "LOSCOMPKEY":
-						iUpperBound = 9;
+						iIndex = 9;
 						break;
 					case "LOSGOAL":
-						iUpperBound = 10;
+						iIndex = 10;
 						break;
 					case "LOSPROJECTKEY":
-						iUpperBound = 11;
+						iIndex = 11;
 						break;
 					case "MODBY":
-						iUpperBound = 12;
+						iIndex = 12;
 						break;
 					case "MODDTTM":
-						iUpperBound = 13;
+						iIndex = 13;
 						break;
 					case "REPAIRCOST":
-						iUpperBound = 14;
+						iIndex = 14;
 						break;
 					case "UNITTYPE":
-						iUpperBound = 15;
+						iIndex = 15;
 						break;
 				}
-				return iUpperBound;
+				return iIndex;
 			}
 			
 						

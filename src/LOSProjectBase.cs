@@ -206,11 +206,11 @@ namespace Welririx.Planning
 					_lOSProjectBaseData.PROJECTKEY = value;
 				}
                 
-				if (bValueChanged)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (bNotifyParent)
+				if (bValueChanged)
 				{
 					InternalOnPropertyChanged("PROJECTKEY",_lOSProjectBaseData.PROJECTKEY);
 				}
@@ -239,7 +239,7 @@ namespace Welririx.Planning
 			{
 				IComponent newLOSAssetCollection = null;
 				Result res = GetChild( "Welririx.Planning.LOSAssetCollection", "LOSAssets", ref newLOSAssetCollection);
-				if( (int)res[0].Code == 30 ) //Success_AddedKeyToCollection
+				if( res[0].Code == 30 ) //Success_AddedKeyToCollection
 				{
 					((ILOSAssetCollectionBase)(ILOSAssetCollection)(newLOSAssetCollection)).LOSProject = _lOSProjectBaseData.PROJECTKEY;
 				}
@@ -320,9 +320,9 @@ namespace Welririx.Planning
 		}
 
 		/// <summary>
-		/// DBLayout met the underlying schema table for the component
+		/// Gets the underlying schema table for the component
 		/// </summary>
-		/// <param name="schemaTable">SchemaTable to be returned</param>
+		/// <param name="oTable">SchemaTable to be returned</param>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			Result result = Result.Success;

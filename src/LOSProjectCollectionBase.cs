@@ -87,10 +87,10 @@ namespace Welririx.Planning
 					_lOSProjectBaseData.PROJECTKEY = value;
 				}
 
-				if (bPropertyChanged) 
+				if (bStateChanged) 
 					NotifyParent(); // Inform parent that the collection has been changed
 
-				if (bStateChanged) 
+				if (bPropertyChanged) 
 					InternalOnPropertyChanged("PROJECTKEY", _lOSProjectBaseData.PROJECTKEY);
 			}
 		}											        
@@ -154,7 +154,7 @@ namespace Welririx.Planning
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
             oTable = null;
-            return LOSProjectBase.GetSchemaTable(out oTable);;
+            return LOSProjectBase.GetSchemaTable(out oTable);
         }
 
         /// <summary>

@@ -317,8 +317,7 @@ namespace Welririx.Planning
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sRetVal = null;
-			return sRetVal;
+			return null;
 		}
 		#endregion
 
@@ -336,15 +335,15 @@ namespace Welririx.Planning
 			get
 			{
 				if (CanAutoLoad("ACTKEY")) LoadByKey();
-				Result CompDesc_Result = null;
+				Result childResult = null;
 				IComponent newChild = null;
 				if (_planActivityBaseData.ACTKEY == NullDefault.IntDefault)
 				{
 					_planActivityBaseData.ACTKEY = 1;
 					_planActivityBaseData.SetNotNull("ACTKEY");
 				}
-				CompDesc_Result = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref newChild, true);
-				if (CompDesc_Result[0].Code == 30L)
+				childResult = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref newChild, true);
+				if (childResult[0].Code == 30L)
 				{
 					((IActivityDefinitionBase)newChild).ActivityDefinitionKey = _planActivityBaseData.ACTKEY;
 				}
@@ -384,15 +383,15 @@ namespace Welririx.Planning
 			get
 			{
 				if (CanAutoLoad("PLANACTIVITYTYPEKEY")) LoadByKey();
-				Result CompDesc_Result = null;
+				Result childResult = null;
 				IComponent newChild = null;
 				if (_planActivityBaseData.PLANACTIVITYTYPEKEY == NullDefault.IntDefault)
 				{
 					_planActivityBaseData.PLANACTIVITYTYPEKEY = 1;
 					_planActivityBaseData.SetNotNull("PLANACTIVITYTYPEKEY");
 				}
-				CompDesc_Result = this.GetChild("Welririx.Planning.PlanActivityType", "PlanActivityTypeKey", ref newChild, true);
-				if (CompDesc_Result[0].Code == 30L)
+				childResult = this.GetChild("Welririx.Planning.PlanActivityType", "PlanActivityTypeKey", ref newChild, true);
+				if (childResult[0].Code == 30L)
 				{
 					((IPlanActivityTypeBase)newChild).PlanActivityTypeKey = _planActivityBaseData.PLANACTIVITYTYPEKEY;
 				}

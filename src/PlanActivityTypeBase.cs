@@ -606,7 +606,7 @@ namespace Welririx.Planning
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result loopResult = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckAllRequired();
 			if(IsNull("PLANACTIVITYTYPEKEY") && ComponentStatus!=ComponentProcessStatus.DeleteSuccess)
 			{
@@ -621,15 +621,15 @@ namespace Welririx.Planning
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result loopResult = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckChildrenInDatabase();
 			if(Activity != null)
 			{
-				loopResult = Activity.CheckInDatabase();
-				if(!loopResult.IsSuccess)
+				childResult = Activity.CheckInDatabase();
+				if(!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(7230000L, ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidRecord",new String[]{"Activity"})));
-					result = result.Add(loopResult);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("ACTKEY") && !Activity.IsEffective && Activity.IsLoaded)
 				{
@@ -642,11 +642,11 @@ namespace Welririx.Planning
 			}
 			if(PlanKey != null)
 			{
-				loopResult = PlanKey.CheckInDatabase();
-				if(!loopResult.IsSuccess)
+				childResult = PlanKey.CheckInDatabase();
+				if(!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(7230002L, ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidRecord",new String[]{"PlanKey"})));
-					result = result.Add(loopResult);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("PLANKEY") && !PlanKey.IsEffective && PlanKey.IsLoaded)
 				{

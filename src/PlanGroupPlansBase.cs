@@ -96,15 +96,15 @@ namespace Welririx.Planning
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool valueChanged = false;
 				if (this._planGroupPlansBaseData.PLANGROUPPPLANSKEY != value)
 				{
 					this._planGroupPlansBaseData.SetDirty("PLANGROUPPPLANSKEY");
-					flag2 = true;
+					valueChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -116,11 +116,11 @@ namespace Welririx.Planning
 					this._planGroupPlansBaseData.SetNotNull("PLANGROUPPPLANSKEY");
 					this._planGroupPlansBaseData.PLANGROUPPPLANSKEY = value;
 				}
-				if (flag)
+				if (notifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (valueChanged)
 				{
 					base.InternalOnPropertyChanged("PLANGROUPPPLANSKEY", this._planGroupPlansBaseData.PLANGROUPPPLANSKEY);
 				}
@@ -159,11 +159,11 @@ namespace Welririx.Planning
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if ((value == null && this._planGroupPlansBaseData.PLANGROUPKEY != NullDefault.IntDefault) || (value != null && this._planGroupPlansBaseData.PLANGROUPKEY != ((IPlanGroupBase)value).PlanGroupKey))
 				{
 					this._planGroupPlansBaseData.SetDirty("PLANGROUPKEY");
-					flag = true;
+					valueChanged = true;
 				}
 				if (value == null || ((IPlanGroupBase)value).PlanGroupKey == 0)
 				{
@@ -176,7 +176,7 @@ namespace Welririx.Planning
 					this._planGroupPlansBaseData.PLANGROUPKEY = ((IPlanGroupBase)value).PlanGroupKey;
 				}
 				this._planGroupPlansBaseData.SetNotNull("PLANGROUPKEY");
-				if (flag)
+				if (valueChanged)
 				{
 					base.InternalOnPropertyChanged("PLANGROUPKEY", this._planGroupPlansBaseData.PLANGROUPKEY);
 				}
@@ -215,11 +215,11 @@ namespace Welririx.Planning
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if ((value == null && this._planGroupPlansBaseData.PLANKEY != NullDefault.IntDefault) || (value != null && this._planGroupPlansBaseData.PLANKEY != ((IPlanBase)value).PlanKey))
 				{
 					this._planGroupPlansBaseData.SetDirty("PLANKEY");
-					flag = true;
+					valueChanged = true;
 				}
 				if (value == null || ((IPlanBase)value).PlanKey == 0)
 				{
@@ -232,7 +232,7 @@ namespace Welririx.Planning
 					this._planGroupPlansBaseData.PLANKEY = ((IPlanBase)value).PlanKey;
 				}
 				this._planGroupPlansBaseData.SetNotNull("PLANKEY");
-				if (flag)
+				if (valueChanged)
 				{
 					base.InternalOnPropertyChanged("PLANKEY", this._planGroupPlansBaseData.PLANKEY);
 				}
@@ -270,18 +270,18 @@ namespace Welririx.Planning
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result result2 = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckChildrenInDatabase();
 			if (this.PlanGroupKey != null)
 			{
-				result2 = this.PlanGroupKey.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = this.PlanGroupKey.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(7222000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[]
 					{
 						"PlanGroupKey"
 					})));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (this.IsDirty("PLANGROUPKEY") && !this.PlanGroupKey.IsEffective && ((IReadOnlyComponent)this.PlanGroupKey).IsLoaded)
 				{
@@ -297,14 +297,14 @@ namespace Welririx.Planning
 			}
 			if (this.PlanKey != null)
 			{
-				result2 = this.PlanKey.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = this.PlanKey.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(7222002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[]
 					{
 						"PlanKey"
 					})));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (this.IsDirty("PLANKEY") && !this.PlanKey.IsEffective && ((IReadOnlyComponent)this.PlanKey).IsLoaded)
 				{
@@ -324,10 +324,10 @@ namespace Welririx.Planning
 		public override object GetDataValue(string name)
 		{
 			object result = null;
-			string left;
-			if ((left = name.ToUpper()) != null)
+			string upperName;
+			if ((upperName = name.ToUpper()) != null)
 			{
-				if (left == "ADDBY")
+				if (upperName == "ADDBY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -336,7 +336,7 @@ namespace Welririx.Planning
 					result = this._planGroupPlansBaseData.ADDBY;
 					return result;
 				}
-				if (left == "ADDDTTM")
+				if (upperName == "ADDDTTM")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -345,7 +345,7 @@ namespace Welririx.Planning
 					result = this._planGroupPlansBaseData.ADDDTTM;
 					return result;
 				}
-				if (left == "MODBY")
+				if (upperName == "MODBY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -354,7 +354,7 @@ namespace Welririx.Planning
 					result = this._planGroupPlansBaseData.MODBY;
 					return result;
 				}
-				if (left == "MODDTTM")
+				if (upperName == "MODDTTM")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -363,7 +363,7 @@ namespace Welririx.Planning
 					result = this._planGroupPlansBaseData.MODDTTM;
 					return result;
 				}
-				if (left == "PLANGROUPKEY")
+				if (upperName == "PLANGROUPKEY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -372,12 +372,12 @@ namespace Welririx.Planning
 					result = this._planGroupPlansBaseData.PLANGROUPKEY;
 					return result;
 				}
-				if (left == "PLANGROUPPPLANSKEY")
+				if (upperName == "PLANGROUPPPLANSKEY")
 				{
 					result = this._planGroupPlansBaseData.PLANGROUPPPLANSKEY;
 					return result;
 				}
-				if (left == "PLANKEY")
+				if (upperName == "PLANKEY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -422,10 +422,10 @@ namespace Welririx.Planning
 			Result result = Result.Success;
 			if (PlanGroupPlansBase.m_SchemaTable == null)
 			{
-				bool flag = false;
+				bool lockTaken = false;
 				try
 				{
-					Monitor.Enter(PlanGroupPlansBase.m_SchemaTableSync, ref flag);
+					Monitor.Enter(PlanGroupPlansBase.m_SchemaTableSync, ref lockTaken);
 					if (PlanGroupPlansBase.m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -527,7 +527,7 @@ namespace Welririx.Planning
 				}
 				finally
 				{
-					if (flag)
+					if (lockTaken)
 					{
 						Monitor.Exit(PlanGroupPlansBase.m_SchemaTableSync);
 					}
@@ -538,8 +538,7 @@ namespace Welririx.Planning
 		}
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string result = null;
-			return result;
+			return null;
 		}
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
@@ -557,10 +556,10 @@ namespace Welririx.Planning
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string left;
-			if ((left = name.ToUpper()) != null)
+			string upperName;
+			if ((upperName = name.ToUpper()) != null)
 			{
-				if (left == "ADDBY")
+				if (upperName == "ADDBY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -594,7 +593,7 @@ namespace Welririx.Planning
 					}
 					return result;
 				}
-				if (left == "ADDDTTM")
+				if (upperName == "ADDDTTM")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -628,7 +627,7 @@ namespace Welririx.Planning
 					}
 					return result;
 				}
-				if (left == "MODBY")
+				if (upperName == "MODBY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -662,7 +661,7 @@ namespace Welririx.Planning
 					}
 					return result;
 				}
-				if (left == "MODDTTM")
+				if (upperName == "MODDTTM")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -696,7 +695,7 @@ namespace Welririx.Planning
 					}
 					return result;
 				}
-				if (left == "PLANGROUPKEY")
+				if (upperName == "PLANGROUPKEY")
 				{
 					if (base.CanAutoLoad(name))
 					{
@@ -730,7 +729,7 @@ namespace Welririx.Planning
 					}
 					return result;
 				}
-				if (left == "PLANGROUPPPLANSKEY")
+				if (upperName == "PLANGROUPPPLANSKEY")
 				{
 					if (value is int)
 					{
@@ -763,7 +762,7 @@ namespace Welririx.Planning
 					}
 					return result;
 				}
-				if (left == "PLANKEY")
+				if (upperName == "PLANKEY")
 				{
 					if (base.CanAutoLoad(name))
 					{

@@ -84,18 +84,18 @@ namespace Welririx.Planning
       }
       set
       {
-        bool bUpdateMasterBatch = false;
-        bool bValuesAreEqual = false;
+        bool bNotifyParent = false;
+        bool bPropertyChanged = false;
         
         if (_planGroupPlansBaseData.PLANGROUPPPLANSKEY != value)
         {
           _planGroupPlansBaseData.SetDirty(@"PLANGROUPPPLANSKEY");
-          bValuesAreEqual = true;
+          bPropertyChanged = true;
 
           IsValid = false;
           IsLoaded = false;
 
-          bUpdateMasterBatch = true;
+          bNotifyParent = true;
         }
 
         if ( IsEmptyValue(value) )
@@ -109,12 +109,12 @@ namespace Welririx.Planning
           _planGroupPlansBaseData.PLANGROUPPPLANSKEY = value;
         }
         
-        if (bUpdateMasterBatch)
+        if (bNotifyParent)
         {
           NotifyParent();
         }
 
-        if (bValuesAreEqual)
+        if (bPropertyChanged)
         {
           InternalOnPropertyChanged(@"PLANGROUPPPLANSKEY", _planGroupPlansBaseData.PLANGROUPPPLANSKEY);
         }
@@ -141,12 +141,12 @@ namespace Welririx.Planning
           LoadByKey();
         }
 
-        bool bValuesAreEqual = false;
+        bool bPropertyChanged = false;
         
         if (_planGroupPlansBaseData.PLANGROUPKEY != value)
         {
           _planGroupPlansBaseData.SetDirty(@"PLANGROUPKEY");
-          bValuesAreEqual = true;
+          bPropertyChanged = true;
         }
 
         if ( IsEmptyValue(value) )
@@ -160,7 +160,7 @@ namespace Welririx.Planning
           _planGroupPlansBaseData.PLANGROUPKEY = value;
         }
         
-        if (bValuesAreEqual)
+        if (bPropertyChanged)
         {
           InternalOnPropertyChanged(@"PLANGROUPKEY", _planGroupPlansBaseData.PLANGROUPKEY);
         }

@@ -66,7 +66,7 @@ namespace Welririx.Planning
       get { return _planInspectionBaseData.PLANINSPECTIONKEY; }
       set
       {
-        bool bParentNotified = false;
+        bool bNotifyParent = false;
         bool bValueChanged = false;
         if (_planInspectionBaseData.PLANINSPECTIONKEY != value)
         {
@@ -75,7 +75,7 @@ namespace Welririx.Planning
           
           IsValid = false;
           IsLoaded = false;
-          bParentNotified = true;
+          bNotifyParent = true;
         }
         if (IsEmptyValue (value))
         { 
@@ -87,7 +87,7 @@ namespace Welririx.Planning
           _planInspectionBaseData.SetNotNull ("PLANINSPECTIONKEY");        
           _planInspectionBaseData.PLANINSPECTIONKEY = value;
         }
-        if  (bParentNotified)
+        if  (bNotifyParent)
         {
           NotifyParent ();
         }        

@@ -61,16 +61,16 @@ namespace Welririx.Planning
 			}
 			set
 			{
-				bool parentmatch = false;
-				bool cvalue = false;
+				bool notifyParent = false;
+				bool valueChanged = false;
 
 				if (_planInspectionTypeBaseData.PLANINSPECTIONTYPEKEY != value)
 				{
 					_planInspectionTypeBaseData.SetDirty("PLANINSPECTIONTYPEKEY");
-					cvalue = true;
+					valueChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					parentmatch = true;
+					notifyParent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -84,11 +84,11 @@ namespace Welririx.Planning
 					_planInspectionTypeBaseData.PLANINSPECTIONTYPEKEY = value;
 				}
 
-				if (parentmatch)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
-				if (cvalue)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("PLANINSPECTIONTYPEKEY", _planInspectionTypeBaseData.PLANINSPECTIONTYPEKEY);
 				}
@@ -112,12 +112,12 @@ namespace Welririx.Planning
 					LoadByKey();
 				}
 
-				bool cvalue = false;
+				bool valueChanged = false;
 
 				if (_planInspectionTypeBaseData.PLANKEY != value)
 				{
 					_planInspectionTypeBaseData.SetDirty("PLANKEY");
-					cvalue = true;
+					valueChanged = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -131,7 +131,7 @@ namespace Welririx.Planning
 					_planInspectionTypeBaseData.PLANKEY = value;
 				}
 
-				if (cvalue)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("PLANKEY", _planInspectionTypeBaseData.PLANKEY);
 				}

@@ -401,10 +401,10 @@ namespace Welririx.Planning
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oAssignmentResult = Result.Success;
+			Result oChildResult = Result.Success;
 			oResult = base.CheckAllRequired();
-			bool bRequiredCheckAllConditionMet_PLANKEY = true;
-			if (bRequiredCheckAllConditionMet_PLANKEY == true)
+			bool bRequiredCheckAllConditionMet_PLANRESRCTYPEKEY = true;
+			if (bRequiredCheckAllConditionMet_PLANRESRCTYPEKEY == true)
 			{
 				if (this.IsNull("PLANRESRCTYPEKEY") && (ComponentStatus != ComponentProcessStatus.DataLess))
 				{
@@ -417,15 +417,15 @@ namespace Welririx.Planning
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oResult = Result.Success;
-			Result oAssignmentResult = Result.Success;
+			Result oChildResult = Result.Success;
 			oResult = base.CheckChildrenInDatabase();
 			if ((this.PlanKey != null))
 			{
-				oAssignmentResult = this.PlanKey.CheckInDatabase();
-				if (!oAssignmentResult.IsSuccess)
+				oChildResult = this.PlanKey.CheckInDatabase();
+				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(7228000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] {"PlanKey"})));
-					oResult = oResult.Add(oAssignmentResult);
+					oResult = oResult.Add(oChildResult);
 				}
 				else
 				{
@@ -534,7 +534,7 @@ namespace Welririx.Planning
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
 			Result oResult = Result.Success;
-			if (!(((RelationPool)(oFKRelationships)).ContainsKey("FK_PLANRESOURCETYPE_PLAN1")))
+			if (!oFKRelationships.ContainsKey("FK_PLANRESOURCETYPE_PLAN1"))
 			{
 				CRelation oRelation = new CRelation();
 				oRelation.Name = "FK_PLANRESOURCETYPE_PLAN";
@@ -543,7 +543,7 @@ namespace Welririx.Planning
 				oRelation.ToProdFamAndTable = "Planning.PLANDEFN";
 				oRelation.ToKey = "PLANKEY";
 				oRelation.CommonID = "PlanResourceTypes";
-				((RelationPool)(oFKRelationships)).Add("FK_PLANRESOURCETYPE_PLAN1", oRelation);
+				oFKRelationships.Add("FK_PLANRESOURCETYPE_PLAN1", oRelation);
 			}
 			return oResult;
 		}

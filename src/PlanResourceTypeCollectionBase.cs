@@ -110,10 +110,10 @@ namespace Welririx.Planning {
 
                 // Need to fire property changed after we have changed the pertinant member variables
                 // otherwise callbacks to retrieve these vars will get the wrong values.
-                if (firePropertyChanged) {
+                if (dirtyProperty) {
                     this.NotifyParent();
                 }
-                if (dirtyProperty) {
+                if (firePropertyChanged) {
                     this.InternalOnPropertyChanged("PLANRESRCTYPEKEY", this._planResourceTypeBaseData.PLANRESRCTYPEKEY);
                 }
             }
